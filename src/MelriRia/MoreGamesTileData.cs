@@ -16,7 +16,7 @@ namespace MelriRia
 		{
 			// Both URLs start as empty strings rather than null, but app_id stays null and index
 			// stays 0 until assigned.
-			ImageURL = (GameURL = string.Empty);
+			ImageURL = GameURL = string.Empty;
 			isWide = false;
 		}
 
